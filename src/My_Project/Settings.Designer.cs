@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+
+namespace RemoteAssistanceLauncher.My
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		private static MySettings defaultInstance = (MySettings)(object)SettingsBase.Synchronized((SettingsBase)new MySettings());
+
+		[DebuggerNonUserCode]
+		public MySettings()
+			: base()
+		{
+		}
+
+		public static MySettings Default => defaultInstance;
+	}
+}
