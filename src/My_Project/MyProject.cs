@@ -7,12 +7,8 @@ namespace RemoteAssistanceLauncher.My
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	internal static class MyProject
 	{
-		private static readonly MyApplication application = new MyApplication();
+		internal static MyApplication Application { get; } = new MyApplication();
 
-		private static readonly MyComputer computer = new MyComputer();
-
-		internal static MyApplication Application => application;
-
-		internal static MyComputer Computer => computer;
+		internal static MyComputer Computer { get; } = new MyComputer();
 	}
 }
