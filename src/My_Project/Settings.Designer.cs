@@ -9,7 +9,7 @@ namespace RemoteAssistanceLauncher.My
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	internal sealed class MySettings : ApplicationSettingsBase
 	{
-		private static MySettings defaultInstance = (MySettings)(object)SettingsBase.Synchronized((SettingsBase)new MySettings());
+		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
 		[DebuggerNonUserCode]
 		public MySettings()
