@@ -23,31 +23,31 @@ namespace RemoteAssistanceLauncher
 		{
 			try
 			{
-				string string_StorePath = RemoteAssistanceLauncher.My.MyProject.Application.Info.DirectoryPath + "\\App\\Settings.hms";
-				string string_Store = "AUSANG";
+				string storePath = RemoteAssistanceLauncher.My.MyProject.Application.Info.DirectoryPath + "\\App\\Settings.hms";
+				string store = "AUSANG";
 
-				if (RemoteAssistanceLauncher.My.MyProject.Computer.FileSystem.FileExists(string_StorePath))
+				if (RemoteAssistanceLauncher.My.MyProject.Computer.FileSystem.FileExists(storePath))
 				{
-					var string_File = RemoteAssistanceLauncher.My.MyProject.Computer.FileSystem.ReadAllText(string_StorePath);
-					string[] string_Lines = string_File.Split('\r');
-					foreach (string string_Line in string_Lines)
+					var fileText = RemoteAssistanceLauncher.My.MyProject.Computer.FileSystem.ReadAllText(storePath);
+					string[] lines = fileText.Split('\r');
+					foreach (string line in lines)
 					{
-						if (string_Line.Contains("BGC"))
+						if (line.Contains("BGC"))
 						{
-							string_Store = string_Line.Substring(string_Line.IndexOf(">") + 1, string_Line.LastIndexOf("<") - string_Line.IndexOf(">") - 1);
+							store = line.Substring(line.IndexOf(">") + 1, line.LastIndexOf("<") - line.IndexOf(">") - 1);
 							break;
 						}
 					}
 				}
-				if (string_Store.StartsWith("SHP"))
+				if (store.StartsWith("SHP"))
 				{
-					string_Store = string_Store.Replace("SHP", "");
+					store = store.Replace("SHP", "");
 				}
-				if (string_Store.StartsWith("SA") | string_Store.StartsWith("NAM") | string_Store.StartsWith("ZIM") | string_Store.StartsWith("KAR"))
+				if (store.StartsWith("SA") | store.StartsWith("NAM") | store.StartsWith("ZIM") | store.StartsWith("KAR"))
 				{
 					Module1.LaunchSARemote();
 				}
-				else if (string_Store.StartsWith("NZ"))
+				else if (store.StartsWith("NZ"))
 				{
 					Module1.LaunchNZRemote();
 				}
